@@ -37,8 +37,8 @@ namespace TCPSender.Tests
 		{
 			byte[] data = new byte[count];
 			stream.ReadTimeout = 5000;
-			for (int read = 0; read < count; )
-				read += stream.Read(data, read, count - read);
+			for (int read = 0, n; read < count; read += n)
+				Assert.NotEqual(0, n = stream.Read(data, read, count - read));
 			return data;
 		}
 
@@ -94,13 +94,15 @@ namespace TCPSender.Tests
 			form.Button5.PerformClick();
 			Assert.Equal("STOP", form.Button5.Text);
 			Stopwatch watch = Stopwatch.StartNew();
-			int received = 0;
-			while (received < 2 * 8 && watch.ElapsedMilliseconds < 5000) {
+			int sends = 0;
+			while (sends < 2 && watch.ElapsedMilliseconds < 5000) {
 				Application.DoEvents();
-				if (stream.DataAvailable)
-					received += Receive(stream, 8).Length;
+				if (stream.DataAvailable) {
+					Assert.Equal("TESTtest", Encoding.ASCII.GetString(Receive(stream, 8)));
+					sends += 1;
+				}
 			}
-			Assert.Equal(16, received);
+			Assert.Equal(2, sends);
 
 			form.Button5.PerformClick();
 			Assert.Equal("TIMER", form.Button5.Text);
