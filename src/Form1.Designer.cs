@@ -527,11 +527,13 @@ namespace TCPSender
 				try {
 					IPEndPoint endPoint = new IPEndPoint(IPAddress.Any, 50000);
 					byte[] data = u.Receive(ref endPoint);
-					Interaction.MsgBox(data);
+					Interaction.MsgBox(BitConverter.ToString(data));
 				} catch (Exception ex) {
-					Interaction.MsgBox("error");
+					Interaction.MsgBox(ex.Message);
+					listening = false;
 				}
 			}
+			u.Close();
 			Interaction.MsgBox("end");
 		}
 

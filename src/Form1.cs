@@ -20,7 +20,7 @@ namespace TCPSender
 			stream.Write(data, 0, data.Length);
 			if (chkWaitResponce.Checked) {
 				byte[] responce = new byte[client.ReceiveBufferSize];
-				int bytes = stream.Read(responce, 0, responce.Length);
+				int bytes = client.Client.Poll(1000000, SelectMode.SelectRead) ? stream.Read(responce, 0, responce.Length) : 0;
 				TextBox3.Text = BitConverter.ToString(responce, 0, bytes);
 			}
 		}

@@ -64,7 +64,7 @@ namespace TCPSender.Tests
 		}
 
 		[Fact]
-		public void SendWithWaitResponceShowsTheAnswer()
+		public void SendWithWaitResponceShowsTheAnswerOrGivesUp()
 		{
 			NetworkStream stream = Connect();
 			Task<string> answered = Task.Run(() => {
@@ -76,6 +76,13 @@ namespace TCPSender.Tests
 			form.Button2.PerformClick();
 			Assert.Equal("TESTtest", answered.Result);
 			Assert.Equal("06-00", form.TextBox3.Text);
+
+			// No answer: the send gives up instead of waiting until the DVR hangs up.
+			Task.Delay(5000).ContinueWith(_ => stream.Close());
+			Stopwatch watch = Stopwatch.StartNew();
+			form.Button2.PerformClick();
+			Assert.InRange(watch.ElapsedMilliseconds, 0, 4000);
+			Assert.Equal("", form.TextBox3.Text);
 		}
 
 		[Fact]
