@@ -575,11 +575,10 @@ namespace TCPSender
 			}
 			KABLAGA += ":00:00";
 			string[] arrSTRING = KABLAGA.Split(':');
-			byte[] BINARYna = new byte[arrSTRING.Length - 1 + 1];
+			byte[] BINARYna = new byte[arrSTRING.Length];
 			int i;
 
-			var loopTo = arrSTRING.Length - 1;
-			for (i = 0; i <= loopTo; i++)
+			for (i = 0; i < arrSTRING.Length; i++)
 				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
 			var X = arrSTRING.Length - 8;
 			var XX = BitConverter.GetBytes(X);
@@ -592,8 +591,7 @@ namespace TCPSender
 			q = 0;
 			int I;
 
-			var loopTo1 = arrSTRING.Length - 3;
-			for (I = 8; I <= loopTo1; I++)
+			for (I = 8; I <= arrSTRING.Length - 3; I++)
 				q = q + BINARYna[I];
 			crc = BitConverter.GetBytes(q);
 			BINARYna[arrSTRING.Length - 2] = crc[0];
@@ -609,15 +607,13 @@ namespace TCPSender
 			KABLAGA += ":00:00";
 			string[] arrSTRING = KABLAGA.Split(':');
 
-			var BINARYna = new byte[arrSTRING.Length - 1 + 1];
+			var BINARYna = new byte[arrSTRING.Length];
 			int i;
-			var loopTo = arrSTRING.Length - 1;
-			for (i = 0; i <= loopTo; i++)
+			for (i = 0; i < arrSTRING.Length; i++)
 				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
 			q = 0;
 			int I;
-			var loopTo1 = arrSTRING.Length - 3;
-			for (I = 8; I <= loopTo1; I++)
+			for (I = 8; I <= arrSTRING.Length - 3; I++)
 				q = q + BINARYna[I];
 			crc = BitConverter.GetBytes(q);
 			BINARYna[arrSTRING.Length - 2] = crc[0];
@@ -649,10 +645,9 @@ namespace TCPSender
 			KABLAGA += ":00:00";
 			arrSTRING = KABLAGA.Split(':');
 
-			BINARYna = new byte[arrSTRING.Length - 1 + 1];
+			BINARYna = new byte[arrSTRING.Length];
 			int I;
-			var loopTo = arrSTRING.Length - 1;
-			for (I = 0; I <= loopTo; I++)
+			for (I = 0; I < arrSTRING.Length; I++)
 				BINARYna[I] = Convert.ToByte(arrSTRING[I], 16);
 			var X1 = arrSTRING.Length - 8;
 			var XX1 = BitConverter.GetBytes(X1);
@@ -660,8 +655,7 @@ namespace TCPSender
 			BINARYna[5] = XX1[1];
 			i = 0;
 			int II;
-			var loopTo1 = arrSTRING.Length - 3;
-			for (II = 8; II <= loopTo1; II++)
+			for (II = 8; II <= arrSTRING.Length - 3; II++)
 				i = i + BINARYna[II];
 			crc = BitConverter.GetBytes(i);
 			BINARYna[arrSTRING.Length - 2] = crc[0];
@@ -676,15 +670,13 @@ namespace TCPSender
 			string KABLAGA = "ff:ff:ff:ff:0A:00:00:00:68:32:FF:7b:01:0f:00:00:00:12:00:06:00:00:00:03:02:ff:00:00:41:62:51:00:62:03";
 			string[] arrSTRING = KABLAGA.Split(':');
 
-			var BINARYna = new byte[arrSTRING.Length - 1 + 1];
+			var BINARYna = new byte[arrSTRING.Length];
 			int i;
-			var loopTo = arrSTRING.Length - 1;
-			for (i = 0; i <= loopTo; i++)
+			for (i = 0; i < arrSTRING.Length; i++)
 				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
 			q = 0;
 			int I;
-			var loopTo1 = arrSTRING.Length - 3;
-			for (I = 8; I <= loopTo1; I++)
+			for (I = 8; I <= arrSTRING.Length - 3; I++)
 				q = q + BINARYna[I];
 			var X = arrSTRING.Length - 8;
 			var XX = BitConverter.GetBytes(X);
