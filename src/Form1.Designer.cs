@@ -560,7 +560,7 @@ namespace TCPSender
 				t = new Thread(test);
 				t.Start();
 				i += 1;
-			} while (!(i > 1));
+			} while (i <= 1);
 		}
 
 		private void Button7_Click(object sender, System.EventArgs e)
@@ -580,12 +580,10 @@ namespace TCPSender
 
 			for (i = 0; i < arrSTRING.Length; i++)
 				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
-			var X = arrSTRING.Length - 8;
-			var XX = BitConverter.GetBytes(X);
+			var XX = BitConverter.GetBytes(arrSTRING.Length - 8);
 			BINARYna[4] = XX[0];
 			BINARYna[5] = XX[1];
-			var X1 = TextBox1.Text.Length * 3 + 7;
-			var XX1 = BitConverter.GetBytes(X1);
+			var XX1 = BitConverter.GetBytes(TextBox1.Text.Length * 3 + 7);
 			BINARYna[13] = XX1[0];
 			BINARYna[14] = XX1[1];
 			q = 0;
@@ -627,7 +625,6 @@ namespace TCPSender
 			string KABLAGA = "ff:ff:ff:ff:2c:00:00:00:68:32:ff:74:11:00:00:00:00:1f:00:77:00:c1:03:00:00:00:00:00:60:00:40:12:00:00:00:00:0b:00:03";
 			string[] arrSTRING;
 			byte[] BINARYna;
-			int Xasc = 0;
 			int midasc;
 			var i = 0;
 			byte[] X;
@@ -638,7 +635,7 @@ namespace TCPSender
 				buf = buf + ":" + Conversion.Hex(midasc);
 				t += 1;
 			}
-			X = BitConverter.GetBytes((TextBox1.Text.Length + Xasc));
+			X = BitConverter.GetBytes(TextBox1.Text.Length);
 			KABLAGA = KABLAGA + ":" + Conversion.Hex(X[1]);
 			KABLAGA = KABLAGA + ":" + Conversion.Hex(X[0]);
 			KABLAGA += buf;
@@ -649,8 +646,7 @@ namespace TCPSender
 			int I;
 			for (I = 0; I < arrSTRING.Length; I++)
 				BINARYna[I] = Convert.ToByte(arrSTRING[I], 16);
-			var X1 = arrSTRING.Length - 8;
-			var XX1 = BitConverter.GetBytes(X1);
+			var XX1 = BitConverter.GetBytes(arrSTRING.Length - 8);
 			BINARYna[4] = XX1[0];
 			BINARYna[5] = XX1[1];
 			i = 0;
@@ -678,8 +674,7 @@ namespace TCPSender
 			int I;
 			for (I = 8; I <= arrSTRING.Length - 3; I++)
 				q = q + BINARYna[I];
-			var X = arrSTRING.Length - 8;
-			var XX = BitConverter.GetBytes(X);
+			var XX = BitConverter.GetBytes(arrSTRING.Length - 8);
 			BINARYna[4] = XX[0];
 			BINARYna[5] = XX[1];
 			crc = BitConverter.GetBytes(q);
