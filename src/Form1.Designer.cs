@@ -565,69 +565,69 @@ namespace TCPSender
 
 		private void Button7_Click(object sender, System.EventArgs e)
 		{
-			int q;
+			int sum;
 			byte[] crc;
-			string KABLAGA = "ff:ff:ff:ff:2c:00:00:00:68:32:FF:7b:fe:12:00:00:00:02:00:06:01:01:00:03";
+			string packetHex = "ff:ff:ff:ff:2c:00:00:00:68:32:FF:7b:fe:12:00:00:00:02:00:06:01:01:00:03";
 			var t = 1;
 			while (t <= TextBox1.Text.Length) {
-				KABLAGA = KABLAGA + ":12:00:" + Conversion.Hex(Strings.Asc(Strings.Mid(TextBox1.Text, t, 1)));
+				packetHex = packetHex + ":12:00:" + Conversion.Hex(Strings.Asc(Strings.Mid(TextBox1.Text, t, 1)));
 				t += 1;
 			}
-			KABLAGA += ":00:00";
-			string[] arrSTRING = KABLAGA.Split(':');
-			byte[] BINARYna = new byte[arrSTRING.Length];
+			packetHex += ":00:00";
+			string[] hexBytes = packetHex.Split(':');
+			byte[] packet = new byte[hexBytes.Length];
 			int i;
 
-			for (i = 0; i < arrSTRING.Length; i++)
-				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
-			var XX = BitConverter.GetBytes(arrSTRING.Length - 8);
-			BINARYna[4] = XX[0];
-			BINARYna[5] = XX[1];
-			var XX1 = BitConverter.GetBytes(TextBox1.Text.Length * 3 + 7);
-			BINARYna[13] = XX1[0];
-			BINARYna[14] = XX1[1];
-			q = 0;
-			int I;
+			for (i = 0; i < hexBytes.Length; i++)
+				packet[i] = Convert.ToByte(hexBytes[i], 16);
+			var length = BitConverter.GetBytes(hexBytes.Length - 8);
+			packet[4] = length[0];
+			packet[5] = length[1];
+			var bodyLength = BitConverter.GetBytes(TextBox1.Text.Length * 3 + 7);
+			packet[13] = bodyLength[0];
+			packet[14] = bodyLength[1];
+			sum = 0;
+			int j;
 
-			for (I = 8; I <= arrSTRING.Length - 3; I++)
-				q = q + BINARYna[I];
-			crc = BitConverter.GetBytes(q);
-			BINARYna[arrSTRING.Length - 2] = crc[0];
-			BINARYna[arrSTRING.Length - 1] = crc[1];
-			SND_TABELA(BINARYna);
+			for (j = 8; j <= hexBytes.Length - 3; j++)
+				sum = sum + packet[j];
+			crc = BitConverter.GetBytes(sum);
+			packet[hexBytes.Length - 2] = crc[0];
+			packet[hexBytes.Length - 1] = crc[1];
+			SND_TABELA(packet);
 		}
 
 		private void Button8_Click(object sender, System.EventArgs e)
 		{
-			int q;
+			int sum;
 			byte[] crc;
-			string KABLAGA = "ff:ff:ff:ff:0A:00:00:00:68:32:FF:7b:fe:01:00:00:00:06";
-			KABLAGA += ":00:00";
-			string[] arrSTRING = KABLAGA.Split(':');
+			string packetHex = "ff:ff:ff:ff:0A:00:00:00:68:32:FF:7b:fe:01:00:00:00:06";
+			packetHex += ":00:00";
+			string[] hexBytes = packetHex.Split(':');
 
-			var BINARYna = new byte[arrSTRING.Length];
+			var packet = new byte[hexBytes.Length];
 			int i;
-			for (i = 0; i < arrSTRING.Length; i++)
-				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
-			q = 0;
-			int I;
-			for (I = 8; I <= arrSTRING.Length - 3; I++)
-				q = q + BINARYna[I];
-			crc = BitConverter.GetBytes(q);
-			BINARYna[arrSTRING.Length - 2] = crc[0];
-			BINARYna[arrSTRING.Length - 1] = crc[1];
-			SND_TABELA(BINARYna);
+			for (i = 0; i < hexBytes.Length; i++)
+				packet[i] = Convert.ToByte(hexBytes[i], 16);
+			sum = 0;
+			int j;
+			for (j = 8; j <= hexBytes.Length - 3; j++)
+				sum = sum + packet[j];
+			crc = BitConverter.GetBytes(sum);
+			packet[hexBytes.Length - 2] = crc[0];
+			packet[hexBytes.Length - 1] = crc[1];
+			SND_TABELA(packet);
 		}
 
 		private void Button9_Click(object sender, System.EventArgs e)
 		{
 			byte[] crc;
-			string KABLAGA = "ff:ff:ff:ff:2c:00:00:00:68:32:ff:74:11:00:00:00:00:1f:00:77:00:c1:03:00:00:00:00:00:60:00:40:12:00:00:00:00:0b:00:03";
-			string[] arrSTRING;
-			byte[] BINARYna;
+			string packetHex = "ff:ff:ff:ff:2c:00:00:00:68:32:ff:74:11:00:00:00:00:1f:00:77:00:c1:03:00:00:00:00:00:60:00:40:12:00:00:00:00:0b:00:03";
+			string[] hexBytes;
+			byte[] packet;
 			int midasc;
-			var i = 0;
-			byte[] X;
+			var sum = 0;
+			byte[] textLength;
 			string buf = "";
 			var t = 1;
 			while (t <= TextBox1.Text.Length) {
@@ -635,52 +635,52 @@ namespace TCPSender
 				buf = buf + ":" + Conversion.Hex(midasc);
 				t += 1;
 			}
-			X = BitConverter.GetBytes(TextBox1.Text.Length);
-			KABLAGA = KABLAGA + ":" + Conversion.Hex(X[1]);
-			KABLAGA = KABLAGA + ":" + Conversion.Hex(X[0]);
-			KABLAGA += buf;
-			KABLAGA += ":00:00";
-			arrSTRING = KABLAGA.Split(':');
+			textLength = BitConverter.GetBytes(TextBox1.Text.Length);
+			packetHex = packetHex + ":" + Conversion.Hex(textLength[1]);
+			packetHex = packetHex + ":" + Conversion.Hex(textLength[0]);
+			packetHex += buf;
+			packetHex += ":00:00";
+			hexBytes = packetHex.Split(':');
 
-			BINARYna = new byte[arrSTRING.Length];
-			int I;
-			for (I = 0; I < arrSTRING.Length; I++)
-				BINARYna[I] = Convert.ToByte(arrSTRING[I], 16);
-			var XX1 = BitConverter.GetBytes(arrSTRING.Length - 8);
-			BINARYna[4] = XX1[0];
-			BINARYna[5] = XX1[1];
-			i = 0;
-			int II;
-			for (II = 8; II <= arrSTRING.Length - 3; II++)
-				i = i + BINARYna[II];
-			crc = BitConverter.GetBytes(i);
-			BINARYna[arrSTRING.Length - 2] = crc[0];
-			BINARYna[arrSTRING.Length - 1] = crc[1];
-			SND_TABELA(BINARYna);
+			packet = new byte[hexBytes.Length];
+			int i;
+			for (i = 0; i < hexBytes.Length; i++)
+				packet[i] = Convert.ToByte(hexBytes[i], 16);
+			var length = BitConverter.GetBytes(hexBytes.Length - 8);
+			packet[4] = length[0];
+			packet[5] = length[1];
+			sum = 0;
+			int j;
+			for (j = 8; j <= hexBytes.Length - 3; j++)
+				sum = sum + packet[j];
+			crc = BitConverter.GetBytes(sum);
+			packet[hexBytes.Length - 2] = crc[0];
+			packet[hexBytes.Length - 1] = crc[1];
+			SND_TABELA(packet);
 		}
 
 		private void Button10_Click(object sender, System.EventArgs e)
 		{
-			int q;
+			int sum;
 			byte[] crc;
-			string KABLAGA = "ff:ff:ff:ff:0A:00:00:00:68:32:FF:7b:01:0f:00:00:00:12:00:06:00:00:00:03:02:ff:00:00:41:62:51:00:62:03";
-			string[] arrSTRING = KABLAGA.Split(':');
+			string packetHex = "ff:ff:ff:ff:0A:00:00:00:68:32:FF:7b:01:0f:00:00:00:12:00:06:00:00:00:03:02:ff:00:00:41:62:51:00:62:03";
+			string[] hexBytes = packetHex.Split(':');
 
-			var BINARYna = new byte[arrSTRING.Length];
+			var packet = new byte[hexBytes.Length];
 			int i;
-			for (i = 0; i < arrSTRING.Length; i++)
-				BINARYna[i] = Convert.ToByte(arrSTRING[i], 16);
-			q = 0;
-			int I;
-			for (I = 8; I <= arrSTRING.Length - 3; I++)
-				q = q + BINARYna[I];
-			var XX = BitConverter.GetBytes(arrSTRING.Length - 8);
-			BINARYna[4] = XX[0];
-			BINARYna[5] = XX[1];
-			crc = BitConverter.GetBytes(q);
-			BINARYna[arrSTRING.Length - 2] = crc[0];
-			BINARYna[arrSTRING.Length - 1] = crc[1];
-			SND_TABELA(BINARYna);
+			for (i = 0; i < hexBytes.Length; i++)
+				packet[i] = Convert.ToByte(hexBytes[i], 16);
+			sum = 0;
+			int j;
+			for (j = 8; j <= hexBytes.Length - 3; j++)
+				sum = sum + packet[j];
+			var length = BitConverter.GetBytes(hexBytes.Length - 8);
+			packet[4] = length[0];
+			packet[5] = length[1];
+			crc = BitConverter.GetBytes(sum);
+			packet[hexBytes.Length - 2] = crc[0];
+			packet[hexBytes.Length - 1] = crc[1];
+			SND_TABELA(packet);
 		}
 	}
 }
